@@ -7,10 +7,9 @@ namespace ConsoleApplication1
 		static void Main(string[] args)
 		{
 			Console.Write("Hány karikát rajzoljak vízszintesen? (1-80) ");
-			// int.Parse throws on non-numeric input, so the range check never runs.
-			int vszt = int.Parse(Console.ReadLine());
+			int.TryParse(Console.ReadLine(), out int vszt);
 			Console.Write("Hány karikát rajzoljak függőlegesen? (1-24) ");
-			int fggl = int.Parse(Console.ReadLine());
+			int.TryParse(Console.ReadLine(), out int fggl);
 			if (!(vszt > 80 || vszt < 1 || fggl > 24 || fggl < 1))
 			{
 				Console.Clear();
